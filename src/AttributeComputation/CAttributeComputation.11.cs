@@ -2,11 +2,7 @@ using System;
 using Ifx = System.Int32;
 using Types;
 using DeviceDriver.Types;
-using DeviceDriver.ParameterModel;
 using DeviceDriver.AttributeComputation;
-using DeviceDriver.ObserverMessages;
-using CWBaseDefinitions;
-using DebugLayer;
 
 using DeviceDriver.DeviceInteraction;
 

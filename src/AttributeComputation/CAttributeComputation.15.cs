@@ -1,6 +1,4 @@
 using Types;
-using DDBlock;
-using DDBlock.DO;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.Types;
 

@@ -22,7 +22,7 @@ namespace DeviceDriver.AttributeComputation {
 			// The dirty flag is cleared only after the handling value is written, so an attribute
 			// is never marked clean while it still holds the previous result. Both branches reach
 			// this line, so the flag is cleared whether the result is r_o or r_w.
-			me.AttributeDelFlags(attr, idx, (tAttributeFlags)Data.AttributeFlag_Direty);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputePending);
 			// Observers are told last, so anything they read back already has the new handling and
 			// no dirty flag. Moving this call above the write or the flag clear would let them see
 			// a stale value.
@@ -44,7 +44,7 @@ namespace DeviceDriver.AttributeComputation {
 				else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Handling_attribute_tag_r_w;
 			// The value is set first, then the dirty flag is cleared, then observers are told.
 			// This order matches every handler in this class.
-			me.AttributeDelFlags(attr, idx, (tAttributeFlags)Data.AttributeFlag_Direty);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputePending);
 			me.AttributeInformObservers(attr, idx);
 		}
 		//__0x58c59f9c95e6de113f866251a63ea4__Implementation of direct method handling of parameter -> attribute >>>>
@@ -56,7 +56,7 @@ namespace DeviceDriver.AttributeComputation {
 				else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Handling_attribute_tag_r_w;
 			// The flag is cleared before observers are informed, so they never see this attribute
 			// still flagged as dirty.
-			me.AttributeDelFlags(attr, idx, (tAttributeFlags)Data.AttributeFlag_Direty);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputePending);
 			me.AttributeInformObservers(attr, idx);
 		}
 		//__0xe081f08ee23be95e6c9ecbfdcddeae__Implementation of direct method handling of parameter -> attribute >>>>
@@ -67,7 +67,7 @@ namespace DeviceDriver.AttributeComputation {
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Handling_attribute_tag_r_o;
 				else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Handling_attribute_tag_r_w;
 			// The flag is cleared only after the new handling is stored.
-			me.AttributeDelFlags(attr, idx, (tAttributeFlags)Data.AttributeFlag_Direty);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputePending);
 			me.AttributeInformObservers(attr, idx);
 		}
 		//__0xe165fb233c48c4c45c72ba81dea685__Implementation of direct method handling of parameter -> attribute >>>>
@@ -79,7 +79,7 @@ namespace DeviceDriver.AttributeComputation {
 				else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Handling_attribute_tag_r_w;
 			// Clearing the flag here ends the pending recomputation for this attribute in this
 			// dataset only.
-			me.AttributeDelFlags(attr, idx, (tAttributeFlags)Data.AttributeFlag_Direty);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputePending);
 			me.AttributeInformObservers(attr, idx);
 		}
 		//__0x5ad32b149c3598024998adccde5db3__Implementation of direct method handling of parameter -> attribute >>>>
@@ -90,7 +90,7 @@ namespace DeviceDriver.AttributeComputation {
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Handling_attribute_tag_r_o;
 				else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Handling_attribute_tag_r_w;
 			// Value first, then flag, then notification, as in the other handlers.
-			me.AttributeDelFlags(attr, idx, (tAttributeFlags)Data.AttributeFlag_Direty);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputePending);
 			me.AttributeInformObservers(attr, idx);
 		}
 		//__0x24429b927dfe800a90f54435a10071__Implementation of direct method handling of parameter -> attribute >>>>
@@ -101,7 +101,7 @@ namespace DeviceDriver.AttributeComputation {
 				else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Handling_attribute_tag_r_w;
 			// The flag is cleared for the idx that was computed, and the other dataset is left
 			// unchanged.
-			me.AttributeDelFlags(attr, idx, (tAttributeFlags)Data.AttributeFlag_Direty);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputePending);
 			me.AttributeInformObservers(attr, idx);
 		}
 		//__0x7ee4e85c16809d69f3e230d929439b__Implementation of direct method handling of parameter -> attribute >>>>
@@ -112,7 +112,7 @@ namespace DeviceDriver.AttributeComputation {
 				else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Handling_attribute_tag_r_w;
 			// The flag is cleared after the write so that no recomputation remains pending for
 			// this attribute.
-			me.AttributeDelFlags(attr, idx, (tAttributeFlags)Data.AttributeFlag_Direty);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputePending);
 			me.AttributeInformObservers(attr, idx);
 		}
 		//__0x59ed868d93563ae708d1bf0a4da59d__Implementation of direct method handling of parameter -> attribute >>>>
@@ -123,7 +123,7 @@ namespace DeviceDriver.AttributeComputation {
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Handling_attribute_tag_r_o;
 				else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Handling_attribute_tag_r_w;
 			// Value first, then flag, then notification.
-			me.AttributeDelFlags(attr, idx, (tAttributeFlags)Data.AttributeFlag_Direty);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputePending);
 			me.AttributeInformObservers(attr, idx);
 		}
 		//__0x0e323e7fcd8065c0c1c3b114d8313f__Implementation of direct method handling of parameter -> attribute >>>>
@@ -134,7 +134,7 @@ namespace DeviceDriver.AttributeComputation {
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Handling_attribute_tag_r_o;
 				else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Handling_attribute_tag_r_w;
 			// The flag is cleared only after the handling value is set.
-			me.AttributeDelFlags(attr, idx, (tAttributeFlags)Data.AttributeFlag_Direty);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputePending);
 			me.AttributeInformObservers(attr, idx);
 		}
 		//__0xc2dbfb74913578503cea63fddd6e54__Implementation of direct method handling of parameter -> attribute >>>>
@@ -144,7 +144,7 @@ namespace DeviceDriver.AttributeComputation {
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Handling_attribute_tag_r_o;
 				else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Handling_attribute_tag_r_w;
 			// The flag is cleared before observers run, as elsewhere.
-			me.AttributeDelFlags(attr, idx, (tAttributeFlags)Data.AttributeFlag_Direty);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputePending);
 			me.AttributeInformObservers(attr, idx);
 		}
 		//__0x496d943dde1a810e7f794f580c0125__Implementation of direct method handling of parameter -> attribute >>>>
@@ -155,7 +155,7 @@ namespace DeviceDriver.AttributeComputation {
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Handling_attribute_tag_r_o;
 				else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Handling_attribute_tag_r_w;
 			// Value first, then flag, then notification.
-			me.AttributeDelFlags(attr, idx, (tAttributeFlags)Data.AttributeFlag_Direty);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputePending);
 			me.AttributeInformObservers(attr, idx);
 		}
 		//__0xa333b5199021acaea334a5415911ef__Implementation of direct method handling of parameter -> attribute >>>>
@@ -165,7 +165,7 @@ namespace DeviceDriver.AttributeComputation {
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Handling_attribute_tag_r_o;
 				else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Handling_attribute_tag_r_w;
 			// The flag is cleared after the write so observers read a settled value.
-			me.AttributeDelFlags(attr, idx, (tAttributeFlags)Data.AttributeFlag_Direty);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputePending);
 			me.AttributeInformObservers(attr, idx);
 		}
 	}

@@ -1,10 +1,8 @@
 using SDKFFPROTOCOLLib;
 using Types;
-using DeviceInformations;
 
 using DeviceDriver.Types;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.TableInteraction;
 
 
 namespace DeviceDriver.AttributeComputation

@@ -1,11 +1,9 @@
 namespace DeviceDriver.AttributeComputation
 {
 	using DeviceDriver.Types;
-	using DeviceDriver.Common;
 	using DeviceDriver.DeviceInteraction;
 
 	using global::Types;
-	using Common;
 	/// <summary>
 	/// computation Attribute Diagnostic_Transducer_Block_0_REFRESH8_ReactionOnAlarmNr_Refresh. 
 	/// In case of Occurance event "RefreshRequired" the computation is called. In case "Occurance" of any

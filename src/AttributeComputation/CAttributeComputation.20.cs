@@ -1,4 +1,3 @@
-using DeviceDriver.Interfaces;
 using DeviceDriver.Types;
 using Types;
 

@@ -1,19 +1,7 @@
 using Types;
 using DeviceDriver.Types;
-using DeviceDriver.Exceptions;
-using UnitConv;
 using System.Diagnostics.CodeAnalysis;
-using EddEngine;
-using DeviceDriver.ConfigDevice;
-using DeviceDriver.ResponseHandling;
-using DeviceDriver.Protocol.HART;
-using DeviceDriver.Protocol.HART.Universal;
-using DeviceDriver.Protocol.HART.Common;
 using DeviceDriver.DeviceInteraction;
-using CommunicationDevice;
-using TransportLayer;
-using ProtocolLayer;
-using DeviceDriver.Device.DCSBridge;
 
 namespace DeviceDriver.AttributeComputation
 {
@@ -48,7 +36,7 @@ namespace DeviceDriver.AttributeComputation
 				((CAttrValueHandling)me.AttributeGetValue( attr, idx )).value = eHandling.HANDLING_ALL;
             // The compute flag is cleared only after the new handling value is stored. Observers
             // notified on the next line therefore find the attribute with no computation pending.
-            me.AttributeDelFlags( attr, idx, (tAttributeFlags)FLAG_compute );
+            me.AttributeDelFlags( attr, idx, tAttributeFlags.ComputePending );
             // Notification comes last, so any observer that reads the attribute gets the value
             // just written.
             me.AttributeInformObservers( attr, idx );
@@ -79,7 +67,7 @@ namespace DeviceDriver.AttributeComputation
 				((CAttrValueHandling)me.AttributeGetValue( attr, idx )).value = eHandling.HANDLING_ALL;
             // Clears the compute flag only after the value is written, so the attribute is not
             // left marked for computation once a result exists.
-            me.AttributeDelFlags( attr, idx, (tAttributeFlags)FLAG_compute );
+            me.AttributeDelFlags( attr, idx, tAttributeFlags.ComputePending );
             // Observers are told after both the value and the flag are settled.
             me.AttributeInformObservers( attr, idx );
         }
@@ -104,7 +92,7 @@ namespace DeviceDriver.AttributeComputation
 			    ((CAttrValueHandling)me.AttributeGetValue( attr, idx )).value = eHandling.HANDLING_OFF;
 			else
 				((CAttrValueHandling)me.AttributeGetValue( attr, idx )).value = eHandling.HANDLING_ALL;
-            me.AttributeDelFlags( attr, idx, (tAttributeFlags)FLAG_compute );
+            me.AttributeDelFlags( attr, idx, tAttributeFlags.ComputePending );
             me.AttributeInformObservers( attr, idx );
         }
 
@@ -126,7 +114,7 @@ namespace DeviceDriver.AttributeComputation
 			    ((CAttrValueHandling)me.AttributeGetValue( attr, idx )).value = eHandling.HANDLING_OFF;
 			else
 				((CAttrValueHandling)me.AttributeGetValue( attr, idx )).value = eHandling.HANDLING_ALL;
-            me.AttributeDelFlags( attr, idx, (tAttributeFlags)FLAG_compute );
+            me.AttributeDelFlags( attr, idx, tAttributeFlags.ComputePending );
             me.AttributeInformObservers( attr, idx );
         }
 
@@ -147,7 +135,7 @@ namespace DeviceDriver.AttributeComputation
 			    ((CAttrValueHandling)me.AttributeGetValue( attr, idx )).value = eHandling.HANDLING_OFF;
 			else
 				((CAttrValueHandling)me.AttributeGetValue( attr, idx )).value = eHandling.HANDLING_ALL;
-            me.AttributeDelFlags( attr, idx, (tAttributeFlags)FLAG_compute );
+            me.AttributeDelFlags( attr, idx, tAttributeFlags.ComputePending );
             me.AttributeInformObservers( attr, idx );
         }
 
@@ -169,7 +157,7 @@ namespace DeviceDriver.AttributeComputation
 			    ((CAttrValueHandling)me.AttributeGetValue( attr, idx )).value = eHandling.HANDLING_OFF;
 			else
 				((CAttrValueHandling)me.AttributeGetValue( attr, idx )).value = eHandling.HANDLING_ALL;
-            me.AttributeDelFlags( attr, idx, (tAttributeFlags)FLAG_compute );
+            me.AttributeDelFlags( attr, idx, tAttributeFlags.ComputePending );
             me.AttributeInformObservers( attr, idx );
         }
 
@@ -190,7 +178,7 @@ namespace DeviceDriver.AttributeComputation
 			    ((CAttrValueHandling)me.AttributeGetValue( attr, idx )).value = eHandling.HANDLING_OFF;
 			else
 				((CAttrValueHandling)me.AttributeGetValue( attr, idx )).value = eHandling.HANDLING_ALL;
-            me.AttributeDelFlags( attr, idx, (tAttributeFlags)FLAG_compute );
+            me.AttributeDelFlags( attr, idx, tAttributeFlags.ComputePending );
             me.AttributeInformObservers( attr, idx );
         }
 
@@ -211,7 +199,7 @@ namespace DeviceDriver.AttributeComputation
 			    ((CAttrValueHandling)me.AttributeGetValue( attr, idx )).value = eHandling.HANDLING_OFF;
 			else
 				((CAttrValueHandling)me.AttributeGetValue( attr, idx )).value = eHandling.HANDLING_ALL;
-            me.AttributeDelFlags( attr, idx, (tAttributeFlags)FLAG_compute );
+            me.AttributeDelFlags( attr, idx, tAttributeFlags.ComputePending );
             me.AttributeInformObservers( attr, idx );
         }
 
@@ -233,7 +221,7 @@ namespace DeviceDriver.AttributeComputation
 			    ((CAttrValueHandling)me.AttributeGetValue( attr, idx )).value = eHandling.HANDLING_OFF;
 			else
 				((CAttrValueHandling)me.AttributeGetValue( attr, idx )).value = eHandling.HANDLING_ALL;
-            me.AttributeDelFlags( attr, idx, (tAttributeFlags)FLAG_compute );
+            me.AttributeDelFlags( attr, idx, tAttributeFlags.ComputePending );
             me.AttributeInformObservers( attr, idx );
         }
 
@@ -254,7 +242,7 @@ namespace DeviceDriver.AttributeComputation
 			    ((CAttrValueHandling)me.AttributeGetValue( attr, idx )).value = eHandling.HANDLING_OFF;
 			else
 				((CAttrValueHandling)me.AttributeGetValue( attr, idx )).value = eHandling.HANDLING_ALL;
-            me.AttributeDelFlags( attr, idx, (tAttributeFlags)FLAG_compute );
+            me.AttributeDelFlags( attr, idx, tAttributeFlags.ComputePending );
             me.AttributeInformObservers( attr, idx );
         }
 
@@ -275,7 +263,7 @@ namespace DeviceDriver.AttributeComputation
 			    ((CAttrValueHandling)me.AttributeGetValue( attr, idx )).value = eHandling.HANDLING_OFF;
 			else
 				((CAttrValueHandling)me.AttributeGetValue( attr, idx )).value = eHandling.HANDLING_ALL;
-            me.AttributeDelFlags( attr, idx, (tAttributeFlags)FLAG_compute );
+            me.AttributeDelFlags( attr, idx, tAttributeFlags.ComputePending );
             me.AttributeInformObservers( attr, idx );
         }
 
@@ -296,7 +284,7 @@ namespace DeviceDriver.AttributeComputation
 			    ((CAttrValueHandling)me.AttributeGetValue( attr, idx )).value = eHandling.HANDLING_OFF;
 			else
 				((CAttrValueHandling)me.AttributeGetValue( attr, idx )).value = eHandling.HANDLING_ALL;
-            me.AttributeDelFlags( attr, idx, (tAttributeFlags)FLAG_compute );
+            me.AttributeDelFlags( attr, idx, tAttributeFlags.ComputePending );
             me.AttributeInformObservers( attr, idx );
         }
 
@@ -318,7 +306,7 @@ namespace DeviceDriver.AttributeComputation
 			    ((CAttrValueHandling)me.AttributeGetValue( attr, idx )).value = eHandling.HANDLING_OFF;
 			else
 				((CAttrValueHandling)me.AttributeGetValue( attr, idx )).value = eHandling.HANDLING_ALL;
-            me.AttributeDelFlags( attr, idx, (tAttributeFlags)FLAG_compute );
+            me.AttributeDelFlags( attr, idx, tAttributeFlags.ComputePending );
             me.AttributeInformObservers( attr, idx );
         }
 

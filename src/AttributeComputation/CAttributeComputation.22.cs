@@ -1,11 +1,7 @@
 using System;
 using DeviceDriver;
 using DeviceDriver.Types;
-using DeviceDriver.IDeviceInteraction;
-using DeviceDriver.ISoftwareIf;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.CComputationAndDownloadScript;
-using DeviceDriver.AttributeCheck;
 
 
 using Types;

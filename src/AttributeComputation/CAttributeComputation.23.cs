@@ -2,7 +2,6 @@ using DeviceDriver.DeviceInteraction;
 using DeviceDriver.Types;
 using Types;
 
-using FDI_eBuilding_FF;
 using System.Runtime.CompilerServices;
 
 namespace DeviceDriver.AttributeComputation

@@ -1,6 +1,5 @@
 using System;
 using DeviceDriver;
-using DeviceDriver.Device;
 using DeviceDriver.Types;
 using DeviceDriver.DeviceInteraction;
 using Types;

@@ -1,6 +1,4 @@
-using Global_Constants_And_Enums;
 using DeviceDriver.AttributeComputation;
-using DebugLogFramework;
 
 namespace DeviceDriver.AttributeComputation
 {

@@ -1,12 +1,8 @@
 using System.Security;
 
 using Types;
-using Log;
 using DeviceDriver.Types;
 using DeviceDriver.DeviceInteraction;
-using ParameterAccess;
-using AttributeAccess;
-using DeviceDriver.Exceptions;
 
 namespace DeviceDriver.AttributeComputation
 {

@@ -1,34 +1,13 @@
 using DeviceDriver.Types;
 using Types;
-using Logger;
-using CommonTypesClasses;
-using Log = DeviceDriver.Types.cmLog;
 using DeviceDriver.Types;
 using SDKFFPROTOCOLLib;
 
-using AttrValueBit8 = DeviceDriver.Types.CAttrValueBitEnum;
-using AttrValueBit16 = DeviceDriver.Types.CAttrValueBitUnsignedInteger2;
-using AttrValueBit32 = DeviceDriver.Types.CAttrValueBitUnsignedInteger4;
 
-using AttrValueEnum8 = DeviceDriver.Types.CAttrValueEnum;
-using AttrValueEnum16 = DeviceDriver.Types.CAttrValueEnum;
-using AttrValueEnum32 = DeviceDriver.Types.CAttrValueEnum;
 
-using AttrValueInt8 = DeviceDriver.Types.CAttrValueInteger8;
-using AttrValueInt16 = DeviceDriver.Types.CAttrValueInteger16;
-using AttrValueInt32 = DeviceDriver.Types.CAttrValueInteger32;
 
-using AttrValueLong8 = DeviceDriver.Types.CAttrValueLong8;
-using AttrValueLong16 = DeviceDriver.Types.CAttrValueLong16;
-using AttrValueLong32 = DeviceDriver.Types.CAttrValueLong32;
 
-using AttrValueUInt8 = DeviceDriver.Types.CAttrValueUnsignedInteger8;
-using AttrValueUInt16 = DeviceDriver.Types.CAttrValueUnsignedInteger16;
-using AttrValueUInt32 = DeviceDriver.Types.CAttrValueUnsignedInteger32;
 
-using AttrValueULong8 = DeviceDriver.Types.CAttrValueULong8;
-using AttrValueULong16 = DeviceDriver.Types.CAttrValueULong16;
-using AttrValueULong32 = DeviceDriver.Types.CAttrValueULong32;
 
 namespace DeviceDriver.AttributeComputation
 {

@@ -1,6 +1,3 @@
-using Common = DeviceDriver.Common;
-using ddc = DeviceDriver.DeviceClass;
-using CT = DeviceDriver.ParameterCalculation.ComputationTypes;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.Types;
 

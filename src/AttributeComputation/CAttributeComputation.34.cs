@@ -1,5 +1,4 @@
 using Types;
-using Attributes;
 using DeviceDriver.Types;
 using DeviceDriver.DeviceInteraction;
 

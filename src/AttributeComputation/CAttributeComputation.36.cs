@@ -1,14 +1,7 @@
 using Types;
-using EddEngine;
-using HostedEngine;
-using CommonServicesDevice;
 
 using DeviceDriver.Types;
-using DeviceDriver.Access;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.ResultProcessing;
-using DeviceDriver.ValueStatusProcessing;
-using DeviceDriver.Trace;
 
 
 namespace DeviceDriver.AttributeComputation

@@ -1,4 +1,3 @@
-using DeviceDriver.Data;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.Types;
 using Types;
@@ -13,12 +12,6 @@ namespace DeviceDriver.AttributeComputation
     {
         #region member variables
 
-        /// <summary>
-        /// Source of every parameter value read below. Each read passes the same eOnOfflineIdx as
-        /// the attribute being computed, so an online and an offline attribute are each judged only
-        /// from their own data.
-        /// </summary>
-        private DeviceDriver.DeviceInteraction.CProducerConsumer m_DeviceInteraction;
 
         #endregion
 

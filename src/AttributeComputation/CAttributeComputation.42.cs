@@ -1,20 +1,10 @@
 using System.Xml.Serialization;
 
-using Wrapper.Library;
 
-using ComDTM;
 using Types;
 using DeviceDriver.AttributeComputation;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.DDActionObjects;
-using DeviceDriver.Document_Protocol;
-using DeviceDriver.EDDL_Device_Functionality;
-using DeviceDriver.HART_Device_Functionality;
 using DeviceDriver.Types;
-using DeviceDriver.Definitions;
-using DeviceDriver.BAL_Services;
-using DeviceDriver.HardwareManager;
-using DeviceDriver.VCRManager;
 
 namespace DeviceDriver.AttributeComputation
 {

@@ -11,12 +11,6 @@ namespace DeviceDriver.AttributeComputation
 
     #region object references
 
-    /// <summary>
-    /// This is where every device parameter read by the computations below comes from. The static
-    /// methods reach it through me without checking for null, so it has to be assigned before any
-    /// of them runs.
-    /// </summary>
-    private DeviceDriver.DeviceInteraction.CProducerConsumer m_DeviceInteraction;
 
     #endregion // object references
 

@@ -1,14 +1,7 @@
 using Types;
 using DeviceDriver.Types;
-using DeviceDriver.Attributes;
-using DeviceDriver.DataRead;
-using DeviceDriver.Debugging;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.Exceptions;
-using DeviceDriver.FileHandling;
-using DeviceDriver.LogHandling;
 using SDKFFPROTOCOLLib;
-using DT_CWSdkHelpers;
 
 namespace DeviceDriver.AttributeComputation
 {

@@ -1,14 +1,6 @@
-using SimulationTypes;
-using SwitchingDevTypes;
 using Types;
-using DDSupportTypes;
-using CommunicationInterface;
-using DeviceDriver.DeviceMapping;
-using DeviceDriver.BlockComputation;
-using DeviceDriver.PhysicalDevice;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.AttributeComputation;
-using DeviceDriver.DTM;
 
 
 namespace DeviceDriver.AttributeComputation

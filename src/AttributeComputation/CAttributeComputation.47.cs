@@ -1,17 +1,9 @@
 using System.Runtime.CompilerServices;
 
 
-using Base;
-using System.Windows.Forms;
-using DDMethods;
 using DeviceDriver.Types;
-using Protocol;
 using DeviceDriver.DeviceInteraction;
-using Attribute;
 using Types;
-using DeviceDriver.Context;
-using SimaticTypes;
-using Base.Types;
 
 
 namespace DeviceDriver.AttributeComputation

@@ -1,10 +1,6 @@
-using DeviceDriver.Interfaces;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.Types;
-using DeviceDriver.Helpers;
 using Types;
-using CWBaseDefinitions;
-using ComputationsDefinitions;
 
 namespace DeviceDriver.AttributeComputation
 {

@@ -1,20 +1,6 @@
-using PrimitiveTypes;
 using DeviceDriver.Types;
-using DeviceDriver.Physical;
 using DeviceDriver;
-using DeviceDriver.Graphical;
-using DDSEnv;
 using DeviceDriver.DeviceInteraction;
-using DeviceTypeDriver;
-using CppWrapperForDDMethods;
-using DeviceDriver.Common;
-using DeviceDriver.DevicePersistency;
-using DeviceDriver.Write;
-using DeviceDriver.DeviceModel;
-using DeviceDriverDBProxy;
-using DeviceDriver.SafeMethodEvaluation;
-using DeviceDriver.VariableManagement;
-using DeviceDriver.Status;
 
 using Types;
 

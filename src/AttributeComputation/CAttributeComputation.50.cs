@@ -2,7 +2,6 @@ using log4net;
 using Types;
 using DeviceDriver.Types;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.Logger;
 
 namespace DeviceDriver.AttributeComputation
 {

@@ -6,7 +6,6 @@ namespace DeviceDriver.AttributeComputation
 
 	public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
 	{
-		private static readonly ILog log;
 
 		/// <summary>
 		/// Re-reads the cached setup parameters after the device's software-lock value changes. The
@@ -18,7 +17,7 @@ namespace DeviceDriver.AttributeComputation
 			// Runs only for the online copy and only when no full refresh is under way. In a full
 			// refresh every parameter is read anyway, so destroying them here would only repeat
 			// that work. Offline data is never touched here.
-			if( idx == global::Types.eOnOfflineIdx.idxOnline && me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.eRefreshModeInDev.eFullRefresh )
+			if( idx == global::Types.eOnOfflineIdx.idxOnline && me.m_DeviceInteraction.RefreshMode != eRefreshMode.eFullRefresh )
 			{
 				// The cast assumes the SW_LOCK parameter always returns a
 				// CAttrValueUnsignedInteger2. Any other type throws InvalidCastException here. The

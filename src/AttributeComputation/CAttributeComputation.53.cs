@@ -1,22 +1,12 @@
-using DeviceDriver.Parameter;
-using DeviceDriver.Attribute;
 using DeviceDriver.Types;
 using Types;
-using DDI;
-using BaseTypes;
 using DeviceDriver.DeviceInteraction;
 using SDKFFPROTOCOLLib;
-using Errors;
-using Tracing;
 
 namespace DeviceDriver.AttributeComputation
 {
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
     {
-        /// <summary>
-        /// This one logger serves every part of this partial class.
-        /// </summary>
-        private static readonly log4net.ILog log = log4net.LogManager.GetLogger(typeof(CAttributeComputation));
 
         #region Start...: ATTRIBUTE: Diagnostic_Transducer_Block_0_REFRESH9_StatusLocking_Refresh
  
@@ -32,7 +22,7 @@ namespace DeviceDriver.AttributeComputation
             // network-open-to-close refresh mode. Offline values and that refresh mode skip
             // straight to clearing the out-of-date flag.
             if ((((eOnOfflineIdx)idx) == (eOnOfflineIdx)( eOnOfflineIdx.idxOnline))
-                &&(me.m_DeviceInteraction.RefreshMode != CDeviceInteraction.tREFRESH_MODE.refNETWORK_OPEN_TO_CLOSE))
+                &&(me.m_DeviceInteraction.RefreshMode != eRefreshMode.eFullRefresh))
             {
                 // The parameter's current value for this index is cast to the single-enum value
                 // type. The comparison below works on its value field.
@@ -204,7 +194,7 @@ namespace DeviceDriver.AttributeComputation
             // This is the same gate as the status-locking refresh: online index only, and never
             // during network-open-to-close refresh mode.
             if ((((eOnOfflineIdx)idx) == (eOnOfflineIdx)( eOnOfflineIdx.idxOnline))
-                &&(me.m_DeviceInteraction.RefreshMode != CDeviceInteraction.tREFRESH_MODE.refNETWORK_OPEN_TO_CLOSE))
+                &&(me.m_DeviceInteraction.RefreshMode != eRefreshMode.eFullRefresh))
             {
                 // The current low-flow cut-off enable value for this index is read as a
                 // single-enum value, as in the status-locking refresh.

@@ -7,7 +7,6 @@ namespace DeviceDriver.AttributeComputation
 {
 	public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
 	{
-		private static readonly log4net.ILog log;
 		internal static readonly tAttribute_const[] Attribute_const;
 		/// <summary>
 		/// Online refresh handler for the pressure unit. When the device's unit differs from the

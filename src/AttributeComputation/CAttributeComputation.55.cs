@@ -8,7 +8,6 @@ namespace DeviceDriver.AttributeComputation
 {
 public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
 {
-    internal static readonly tAttribute_const[] Attribute_const;
 
     #region Attribute computation methods
     /// <summary>

@@ -1,5 +1,4 @@
 using DeviceDriver.Types;
-using CWBaseDefinitions;
 
 
 namespace DeviceDriver.AttributeComputation

@@ -1,10 +1,4 @@
-using BELROREN.Device.DDBase;
-using BELROREN.Types.AlarmTypes;
-using BELROREN.DebugLog;
 using DeviceDriver.Types;
-using DeviceDriver.AttributeFramework;
-using DeviceDriver.VendorFramework;
-using DeviLib.Helper;
 using Types;
 
 using DeviceDriver.DeviceInteraction;
@@ -13,7 +7,6 @@ namespace DeviceDriver.AttributeComputation
 {
     public partial class CAttributeComputation: IAttributeComputationDirect_ForDDMethods
     {
-        private CProducerConsumer m_DeviceInteraction;
 
         /// <summary>
         /// Sets the maximum shown for the second totalizer's value from the unit currently selected

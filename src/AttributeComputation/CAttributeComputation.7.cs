@@ -1,12 +1,6 @@
 using Types;
 using DeviceDriver.Types;
-using ExceptionHandling;
-using DeviceDriver.ApplicationObserver;
-using Logger;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.Observer;
-using DeviceDriver.Communication;
-using DeviceDriver.ValueConverter;
 
 namespace DeviceDriver.AttributeComputation
 {

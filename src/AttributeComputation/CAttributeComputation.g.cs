@@ -1,10 +1,7 @@
-using DeviceDriver.DeviceInteractionDefinitions;
 
 using DeviceDriver.Types;
 using Types;
 
-using DeviceDriver.Progress;
-using DeviceDriver.ValueConverterNamespace;
 
 namespace DeviceDriver.AttributeComputation
   {

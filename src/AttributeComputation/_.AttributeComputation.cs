@@ -1,5 +1,4 @@
 using Types;
-using DeviceDriver.Exceptions;
 using DeviceDriver.Types;
 
 namespace DeviceDriver.AttributeComputation

@@ -38,7 +38,7 @@ namespace DeviceDriver.Types
   /// through CDeviceDriver.Fail and return zero, so callers must use the typed subclasses for real
   /// answers.
   /// </summary>
-  public abstract class CAttrValueSingleValueBase : CAttributeValueBase, IAttrVariableType, IAttrValueSingleValueBase, IAttributeValueBase
+  public abstract partial class CAttrValueSingleValueBase : CAttributeValueBase, IAttrVariableType, IAttrValueSingleValueBase, IAttributeValueBase, IParamValue
   {
     protected override void RefClone()
     {
@@ -123,7 +123,7 @@ namespace DeviceDriver.Types
   /// <summary>
   /// List of items with one flag set per item; the array length is the item count.
   /// </summary>
-  public class CAttrValueListValueBase : CAttributeValueBase, IAttrValueListValueBase, IAttributeValueBase
+  public partial class CAttrValueListValueBase : CAttributeValueBase, IAttrValueListValueBase, IAttributeValueBase
   {
     internal tListItemFlags[] myFlags;
     protected override void RefClone()
