@@ -2,12 +2,9 @@ using System;
 using System.Threading;
 using DeviceDriver;
 using DeviceDriver.AttributeComputation;
-using DeviceDriver.Generators;
+using DeviceDriver.DeviceInteraction;
 using DeviceDriver.Types;
-using DeviceDriver.Utils.Thread;
 using SDKFFPROTOCOLLib;
-using SDKTYPELIBLib;
-using DeviceDriver.DataInterface;
 
 namespace DeviceDriver
 {

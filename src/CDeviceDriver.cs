@@ -93,6 +93,8 @@ namespace DeviceDriver
       m_Engine.SetValue(p, DataSet(online), value, null);
       if ((m_Engine.DevParameterGetFlags(p) & tParamFlags.ReceivedCmdStatus_RetryExceeded) != 0)
         throw new InvalidOperationException($"the device refused {param}");
+      if (!online)
+        m_Engine.RunActions(p, "post_edit", eOnOfflineIdx.offline);
     }
 
     public string GetAttribute(string attribute, bool online)
@@ -102,7 +104,7 @@ namespace DeviceDriver
 
     public void ExecuteMethod(string method, bool online)
     {
-      throw new NotSupportedException("methods are not in the build yet");
+      m_Engine.RunMethod(ParseName<eAttributeIdx>(method), DataSet(online), true);
     }
 
     public void Upload()

@@ -16,6 +16,7 @@ namespace DeviceDriver.AttributeComputation
   {
     CProducerConsumer DeviceInteraction { get; }
     DeviceDriverAccess.ISDKModule SDKModule { get; }
+    object TriggerObserve(eAttributeIdx attr, eOnOfflineIdx idx, out tAttributeFlags attrFlags, out tParamFlags paramFlags);
   }
 
   internal delegate void tStartCompute(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx);
@@ -42,6 +43,10 @@ namespace DeviceDriver.AttributeComputation
     /// The relation attributes, run at once whenever a parameter value changes.
     /// </summary>
     private static readonly List<eAttributeIdx> s_Relations = new List<eAttributeIdx>();
+    /// <summary>
+    /// The attributes a StartCompute handler computes.
+    /// </summary>
+    private static readonly List<eAttributeIdx> s_Computed = new List<eAttributeIdx>();
 
     static CAttributeComputation()
     {
@@ -51,9 +56,15 @@ namespace DeviceDriver.AttributeComputation
         if (mi.Name.StartsWith("StartCompute_") && mi.GetParameters().Length == 3 && Enum.TryParse(mi.Name.Substring(13), out eAttributeIdx attr))
         {
           Attribute_const[(int)attr].StartCompute = mi.CreateDelegate<tStartCompute>();
+          s_Computed.Add(attr);
           if (mi.Name.EndsWith("_relation_attr"))
             s_Relations.Add(attr);
         }
+      }
+      foreach (MethodInfo mi in typeof(DDMethods.CDDMethod).GetMethods(BindingFlags.Static | BindingFlags.NonPublic))
+      {
+        if (mi.Name.StartsWith("DDMethod_") && Enum.TryParse(mi.Name.Substring(9), out eAttributeIdx method))
+          Attribute_const[(int)method].StartCompute = mi.CreateDelegate<tStartCompute>();
       }
     }
 
@@ -68,9 +79,11 @@ namespace DeviceDriver.AttributeComputation
           CAttributeValueBase value = CreateAttributeValue(attr);
           if (value != null)
             m_Values[idx][attr] = value;
-          m_Flags[idx][attr] = Attribute_const[(int)attr].StartCompute != null ? tAttributeFlags.ComputePending : 0;
+          m_Flags[idx][attr] = 0;
         }
       }
+      MarkForRecompute(eOnOfflineIdx.offline);
+      MarkForRecompute(eOnOfflineIdx.online);
     }
 
     /// <summary>
@@ -180,6 +193,16 @@ namespace DeviceDriver.AttributeComputation
     }
 
     /// <summary>
+    /// The attribute's current value and flags, as its observers get them.
+    /// </summary>
+    public object TriggerObserve(eAttributeIdx attr, eOnOfflineIdx idx, out tAttributeFlags attrFlags, out tParamFlags paramFlags)
+    {
+      attrFlags = AttributeGetFlags(attr, idx);
+      paramFlags = 0;
+      return AttributeGetValue(attr, idx);
+    }
+
+    /// <summary>
     /// Runs the attribute's StartCompute handler, if it has one.
     /// </summary>
     internal void StartCompute(eAttributeIdx attr, eOnOfflineIdx idx)
@@ -200,11 +223,8 @@ namespace DeviceDriver.AttributeComputation
 
     internal void MarkForRecompute(eOnOfflineIdx idx)
     {
-      foreach (eAttributeIdx attr in new List<eAttributeIdx>(m_Flags[(int)idx].Keys))
-      {
-        if (Attribute_const[(int)attr].StartCompute != null)
-          m_Flags[(int)idx][attr] |= tAttributeFlags.ComputePending;
-      }
+      foreach (eAttributeIdx attr in s_Computed)
+        m_Flags[(int)idx][attr] |= tAttributeFlags.ComputePending;
     }
 
     /// <summary>

@@ -57,10 +57,19 @@ namespace DeviceDriver.AttributeIdTable
       string name = attr.ToString();
       if (name.StartsWith("attrIdx_UnitLabel_"))
         return new CAttrValueStringId { value = ushort.Parse(name.Substring("attrIdx_UnitLabel_".Length)) };
+      if (name.StartsWith(ValidIdentLabel))
+        return new CAttrValueStringId { value = (ushort)(25330 + int.Parse(name.Substring(ValidIdentLabel.Length))) };
+      if (attr == eAttributeIdx.attrIdx___DDC_addons_0_LOCAL_VALID_IDENT_enumerated)
+        return new CAttrValueEnumList(new uint[] { 1, 2, 3, 4, 5, 6, 7 }, Array.ConvertAll(new int[] { 1, 2, 3, 4, 5, 6, 7 }, n => Enum.Parse<eAttributeIdx>(ValidIdentLabel + n)));
       if (!s_UnitLists.TryGetValue(attr, out uint[] units))
         return null;
       return new CAttrValueEnumList(units, Array.ConvertAll(units, unit => Enum.Parse<eAttributeIdx>("attrIdx_UnitLabel_" + unit)));
     }
+
+    /// <summary>
+    /// Labels of the identification results 1..7; result n has the text id 25330 + n.
+    /// </summary>
+    private const string ValidIdentLabel = "attrIdx___DDC_addons_0_LOCAL_VALID_IDENT_label_";
 
     private static uint[] Units(params (uint first, uint count)[] groups)
     {

@@ -2,6 +2,7 @@ using System;
 using System.Threading;
 
 using DeviceDriver.AttributeComputation;
+using DeviceDriver.DeviceInteraction;
 using DeviceDriver.Types;
 
 namespace DeviceDriver.DDMethods
@@ -41,7 +42,7 @@ public partial class CDDMethod
                         send_value(mc, __ddc__item_id(2186), 0u);
                     }
                     get_unsigned_value(mc, __ddc__item_id(2187), 0u, ref MEASURANDTYPE);
-                    if (MEASURANDTYPE == 0u)
+                    if (MEASURANDTYPE != 0u)
                     {
                         put_unsigned_value(mc, __ddc__item_id(2187), 0u, 0u);
                         send_value(mc, __ddc__item_id(2187), 0u);
@@ -58,7 +59,7 @@ public partial class CDDMethod
                         send_value(mc, __ddc__item_id(2186), 0u);
                     }
                     get_unsigned_value(mc, __ddc__item_id(2187), 0u, ref MEASURANDTYPE);
-                    if (MEASURANDTYPE == 1u)
+                    if (MEASURANDTYPE != 1u)
                     {
                         put_unsigned_value(mc, __ddc__item_id(2187), 0u, 1u);
                         send_value(mc, __ddc__item_id(2187), 0u);
@@ -70,7 +71,7 @@ public partial class CDDMethod
                 {
                     // For these types only 2187 is checked; 2186 keeps whatever value it has.
                     get_unsigned_value(mc, __ddc__item_id(2187), 0u, ref MEASURANDTYPE);
-                    if (MEASURANDTYPE == 2u)
+                    if (MEASURANDTYPE != 2u)
                     {
                         put_unsigned_value(mc, __ddc__item_id(2187), 0u, 2u);
                         send_value(mc, __ddc__item_id(2187), 0u);

@@ -1,6 +1,7 @@
 using System;
 using System.Threading;
 using DeviceDriver.AttributeComputation;
+using DeviceDriver.DeviceInteraction;
 
 namespace DeviceDriver.DDMethods
 {

@@ -4,20 +4,14 @@ using System.Threading;
 
 using Types;
 using DeviceDriver.Types;
-using DeviceDriverGeneral;
+using DeviceDriver.DeviceInteraction;
 using DeviceDriver.AttributeComputation;
 using DeviceDriver.AttributeIdTable;
-using DeviceDriver.ReadDdFiles;
-using DDSupport;
-using MethodRuntime;
 
-using Res_DT_552B48_102C_0510;
-using Res_DT_552B48_102C_0510.DDMethods;
 
 using log4net;
 
 using SDKFFPROTOCOLLib;
-using SDKTYPELIBLib;
 
 namespace DeviceDriver.DDMethods
 {

@@ -5,6 +5,7 @@ using System.Collections;
 using System.Collections.Generic;
 
 using DeviceDriver.AttributeComputation;
+using DeviceDriver.DeviceInteraction;
 using DeviceDriver.Types;
 using DeviceDriver.AttributeIdTable;
 using Types;

@@ -3,7 +3,7 @@ namespace DeviceDriver.DDMethods
     using DeviceDriver;
     using DeviceDriver.AttributeComputation;
     using DeviceDriver.DDMethods;
-    using DeviceDriver.Debugger;
+    using DeviceDriver.DeviceInteraction;
     using DeviceDriver.Types;
     using SDKFFPROTOCOLLib;
     using System;

@@ -5,6 +5,7 @@ using System.IO;
 using System.Threading.Tasks;
 using DeviceDriver.AttributeComputation;
 using DeviceDriver.AttributeIdTable;
+using DeviceDriver.DDMethods;
 using DeviceDriver.SDKFFProtocolLib;
 using DeviceDriver.Types;
 using log4net;
@@ -144,7 +145,66 @@ namespace DeviceDriver.DeviceInteraction
       int offset = 0;
       value.SetValueBytes(data, ref offset);
       m_Data[(int)idx][(int)param] = value;
+      RunActions(param, "post_read", idx);
       return value;
+    }
+
+    /// <summary>
+    /// Runs a DD method; a method that aborts throws "Method Aborted !!!". guiAllowed: the host
+    /// started it, so it may use the method dialog.
+    /// </summary>
+    internal void RunMethod(eAttributeIdx method, eOnOfflineIdx idx, bool guiAllowed)
+    {
+      if (Attribute_const[(int)method].StartCompute == null || !method.ToString().EndsWith("_cil_method_definition_attr"))
+        throw new ArgumentException($"{method} is not a method");
+      bool outerGUI = CDDMethodThread.s_GUIAccessAllowed;
+      CDDMethodThread.s_GUIAccessAllowed = guiAllowed;
+      System.Threading.Interlocked.Increment(ref m_MethodsRunning);
+      try
+      {
+        StartCompute(method, idx);
+      }
+      finally
+      {
+        System.Threading.Interlocked.Decrement(ref m_MethodsRunning);
+        CDDMethodThread.s_GUIAccessAllowed = outerGUI;
+      }
+    }
+
+    public void TriggerMethodExecute(eAttributeIdx method, eOnOfflineIdx idx, bool guiAllowed, bool isAbortMethod, tMethodExecCallBack callBack)
+    {
+      eMethodExecStatus status = eMethodExecStatus.Finished;
+      try
+      {
+        RunMethod(method, idx, guiAllowed);
+      }
+      catch (Exception e)
+      {
+        EmitError(e.Message);
+        status = eMethodExecStatus.Aborted;
+      }
+      callBack(status);
+    }
+
+    /// <summary>
+    /// Runs the methods of a parameter's (or menu's) pre_edit, post_edit or post_read actions,
+    /// in their order in CAttrValueActions; an aborted method ends the run by its exception.
+    /// </summary>
+    internal void RunActions(string item, string kind, eOnOfflineIdx idx)
+    {
+      if (!Enum.TryParse("attrIdx_" + item + "_cil_" + kind + "_actions_attr", out CAttrValueActions.eActionsFirstIdx first))
+        return;
+      int next = (int)CAttrValueActions.eActionsFirstIdx.ActionItemListMaxIdx;
+      foreach (CAttrValueActions.eActionsFirstIdx start in Enum.GetValues<CAttrValueActions.eActionsFirstIdx>())
+        if (start > first && (int)start < next) next = (int)start;
+      CAttrValueActions actions = new CAttrValueActions(first, (ushort)(next - (int)first));
+      for (ushort i = 0; i < actions.GetItemCount(); i++)
+        RunMethod(CAttributeIdTable.GetTLOAttributeId(actions.GetItemAttribute_TLOId(i), 2), idx, false);
+    }
+
+    internal void RunActions(eParamIdx param, string kind, eOnOfflineIdx idx)
+    {
+      RunActions(param.ToString().Substring("idxParam_".Length), kind, idx);
     }
 
     /// <summary>
