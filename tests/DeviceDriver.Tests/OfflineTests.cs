@@ -115,5 +115,30 @@ namespace DeviceDriver.Tests
       Assert.Equal("ok", lines[4].Trim());
       Assert.Equal("100", lines[5].Trim());
     }
+
+    [Fact]
+    public void DataSetStateAloneDoesNotUnlockInAnyBlock()
+    {
+      // One method of each file that grouped the lock condition differently, with its sibling in
+      // another block of the same type.
+      string[][] siblings =
+      {
+        new[] { "__discrete_input_block_2_PARAM10_XD_STATE", "__discrete_input_block_0_PARAM10_XD_STATE" },  // .6
+        new[] { "__discrete_input_block_3_PARAM22_DISC_PRI", "__discrete_input_block_0_PARAM22_DISC_PRI" },  // .9
+        new[] { "__discrete_input_block_4_PARAM10_XD_STATE", "__discrete_input_block_1_PARAM10_XD_STATE" },  // .10
+        new[] { "__discrete_input_block_5_PARAM10_XD_STATE", "__discrete_input_block_3_PARAM10_XD_STATE" },  // .12
+        new[] { "__discrete_input_block_8_PARAM10_XD_STATE", "__discrete_input_block_6_PARAM10_XD_STATE" },  // .17
+        new[] { "__discrete_input_block_9_PARAM10_XD_STATE", "__discrete_input_block_7_PARAM10_XD_STATE" },  // .19
+        new[] { "__analog_input_block_0_PARAM40_HI_ALM_OUT_D2_VALUE", "__analog_input_block_1_PARAM40_HI_ALM_OUT_D2_VALUE" },  // .24
+        new[] { "__analog_input_block_2_PARAM31_LO_LO_PRI", "__analog_input_block_0_PARAM31_LO_LO_PRI" },  // .30
+      };
+      Driver d = new Driver();
+      d.Lock(dataSetState: 0, writeLock: 0, swLock: 0, downloadActive: 0);
+      foreach (string[] pair in siblings)
+        Assert.Equal(new[] { "1", "1" }, Array.ConvertAll(pair, p => d.Attr(p + "_cil_handling_attr")));
+      d.Set("Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK", 100);
+      foreach (string[] pair in siblings)
+        Assert.Equal(new[] { "3", "3" }, Array.ConvertAll(pair, p => d.Attr(p + "_cil_handling_attr")));
+    }
   }
 }
