@@ -59,9 +59,19 @@ namespace DeviceDriver
       eParamIdx p = ParseName<eParamIdx>(param);
       if (!CProducerConsumer.GetAddress(p, out index, out subIndex))
         throw new ArgumentException($"{param} is not a device parameter");
+      byte[] data = null;
+      Checked(param, value, () => data = CProducerConsumer.CreateValue(p, value).GetValueBytes());
+      return data;
+    }
+
+    /// <summary>
+    /// Runs action, reporting text that is no value of the parameter as ArgumentException.
+    /// </summary>
+    private static void Checked(string param, string value, Action action)
+    {
       try
       {
-        return CProducerConsumer.CreateValue(p, value).GetValueBytes();
+        action();
       }
       catch (Exception e) when (e is FormatException || e is OverflowException)
       {
@@ -82,15 +92,7 @@ namespace DeviceDriver
     public void SetParameter(string param, string value, bool online)
     {
       eParamIdx p = ParseName<eParamIdx>(param);
-      try
-      {
-        CProducerConsumer.CreateValue(p, value);
-      }
-      catch (Exception e) when (e is FormatException || e is OverflowException)
-      {
-        throw new ArgumentException($"'{value}' is no value for {param}: {e.Message}");
-      }
-      m_Engine.SetValue(p, DataSet(online), value, null);
+      Checked(param, value, () => m_Engine.SetValue(p, DataSet(online), value, null));
       if ((m_Engine.DevParameterGetFlags(p) & tParamFlags.ReceivedCmdStatus_RetryExceeded) != 0)
         throw new InvalidOperationException($"the device refused {param}");
       if (!online)
@@ -109,12 +111,12 @@ namespace DeviceDriver
 
     public void Upload()
     {
-      throw new NotSupportedException("upload is not in the build yet");
+      m_Engine.Upload();
     }
 
     public void Download()
     {
-      throw new NotSupportedException("download is not in the build yet");
+      m_Engine.Download();
     }
 
     /// <summary>

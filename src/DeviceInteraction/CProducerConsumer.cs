@@ -29,6 +29,7 @@ namespace DeviceDriver.DeviceInteraction
       internal Type ValueClass;
       internal uint Index;
       internal uint SubIndex;
+      internal bool ReadOnly;
       internal bool IsDeviceParameter => Index != 0;
     }
 
@@ -52,6 +53,7 @@ namespace DeviceDriver.DeviceInteraction
           table[(int)param].ValueClass = typeof(CAttributeValueBase).Assembly.GetType("DeviceDriver.Types." + cols[1], true);
           table[(int)param].Index = cols[2].Length == 0 ? 0 : uint.Parse(cols[2]);
           table[(int)param].SubIndex = cols[3].Length == 0 ? 0 : uint.Parse(cols[3]);
+          table[(int)param].ReadOnly = cols[4] == "R";
         }
       }
       return table;
@@ -124,6 +126,82 @@ namespace DeviceDriver.DeviceInteraction
       if (request.Failed)
         throw new InvalidOperationException("connect failed: " + request.ErrorText);
       m_Connected = true;
+      RunMethod(CAttributeIdTable.GetTLOAttributeId(IdentCheckTLO, 2), eOnOfflineIdx.offline, false);
+    }
+
+    /// <summary>
+    /// The identification check, which compares the device's identity with the driver's.
+    /// </summary>
+    private const short IdentCheckTLO = 185;
+    private const string DownloadMenu = "__DDC_addons_0_MENU2___DDC__download_menu";
+
+    /// <summary>
+    /// Reads every device parameter (a full refresh) into the online and the offline set.
+    /// </summary>
+    internal void Upload()
+    {
+      RefreshMode = eRefreshMode.eFullRefresh;
+      UpDownloadActive = true;
+      try
+      {
+        for (int p = 0; p < s_Params.Length; p++)
+        {
+          if (!s_Params[p].IsDeviceParameter) continue;
+          m_Data[(int)eOnOfflineIdx.online][p] = null;
+          int offset = 0;
+          m_Data[(int)eOnOfflineIdx.offline][p].SetValueBytes(ReadFromDevice((eParamIdx)p, eOnOfflineIdx.online).GetValueBytes(), ref offset);
+        }
+        ParameterChanged(eOnOfflineIdx.online);
+        ParameterChanged(eOnOfflineIdx.offline);
+      }
+      finally
+      {
+        RefreshMode = eRefreshMode.eNormal;
+        UpDownloadActive = false;
+      }
+    }
+
+    /// <summary>
+    /// Writes the offline values of the parameters the device accepts, between the download
+    /// menu's pre-edit methods (lock check, blocks out of service, download active, unlock) and its
+    /// post-edit methods (block sends, lock restore, download inactive). A pre-edit method that
+    /// aborts ends the download before anything is sent.
+    /// </summary>
+    internal void Download()
+    {
+      UpDownloadActive = true;
+      try
+      {
+        try
+        {
+          RunActions(DownloadMenu, "pre_edit", eOnOfflineIdx.offline);
+        }
+        catch
+        {
+          RunMethod(eAttributeIdx.attrIdx_DTMObjects_0_METHOD2_SetDownloadInactive_cil_method_definition_attr, eOnOfflineIdx.offline, false);
+          throw;
+        }
+        int refused = 0;
+        for (int p = 0; p < s_Params.Length; p++)
+        {
+          if (!s_Params[p].IsDeviceParameter || s_Params[p].ReadOnly) continue;
+          string error = WriteToDevice((eParamIdx)p, m_Data[(int)eOnOfflineIdx.offline][p].GetValueBytes());
+          if (error != null)
+          {
+            EmitError(error);
+            refused++;
+          }
+          m_Data[(int)eOnOfflineIdx.online][p] = null;
+        }
+        MarkForRecompute(eOnOfflineIdx.online);
+        RunActions(DownloadMenu, "post_edit", eOnOfflineIdx.offline);
+        if (refused > 0)
+          throw new InvalidOperationException($"the device refused {refused} parameter(s)");
+      }
+      finally
+      {
+        UpDownloadActive = false;
+      }
     }
 
     public IParamValue DevParameterGetValue(eParamIdx param, eOnOfflineIdx idx)

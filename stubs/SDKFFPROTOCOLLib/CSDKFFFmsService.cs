@@ -9,6 +9,8 @@ namespace SDKFFPROTOCOLLib
   {
     private readonly Dictionary<(uint, uint), byte[]> m_Objects = new Dictionary<(uint, uint), byte[]>();
     private readonly HashSet<(uint, uint)> m_ReadOnly = new HashSet<(uint, uint)>();
+    private readonly HashSet<(uint, uint)> m_Targets = new HashSet<(uint, uint)>();
+    private (uint, uint)? m_WriteLock;
     public CSimulatedDevice()
     {
       using (StreamReader reader = new StreamReader(typeof(CSimulatedDevice).Assembly.GetManifestResourceStream("Device.tsv")))
@@ -20,7 +22,9 @@ namespace SDKFFPROTOCOLLib
           string[] cols = line.Split('\t');
           (uint, uint) key = (uint.Parse(cols[0]), uint.Parse(cols[1]));
           m_Objects[key] = System.Convert.FromHexString(cols[3]);
-          if (cols[2] == "R") m_ReadOnly.Add(key);
+          if (cols[2] == "R" || cols[2] == "L") m_ReadOnly.Add(key);
+          if (cols[2] == "L") m_WriteLock = key;
+          if (cols[2] == "T") m_Targets.Add(key);
         }
       }
     }
@@ -32,12 +36,24 @@ namespace SDKFFPROTOCOLLib
       if (!m_Objects.ContainsKey((index, subIndex))) throw new KeyNotFoundException($"no object {index}.{subIndex}");
       m_Objects[(index, subIndex)] = (byte[])data.Clone();
     }
+    /// <summary>
+    /// A write over the bus; a block whose target mode is written goes into that mode at once.
+    /// </summary>
+    internal void Write(uint index, uint subIndex, byte[] data)
+    {
+      SetLocal(index, subIndex, data);
+      if (m_Targets.Contains((index, subIndex)))
+        SetLocal(index, 2, data);
+    }
     public byte[] Get(uint index, uint subIndex)
     {
       return m_Objects.TryGetValue((index, subIndex), out byte[] data) ? (byte[])data.Clone() : null;
     }
     internal bool Exists(uint index, uint subIndex) => m_Objects.ContainsKey((index, subIndex));
-    internal bool IsReadOnly(uint index, uint subIndex) => m_ReadOnly.Contains((index, subIndex));
+    /// <summary>
+    /// Read-only objects, and every object while the hardware write lock holds 2 (locked).
+    /// </summary>
+    internal bool IsReadOnly(uint index, uint subIndex) => m_ReadOnly.Contains((index, subIndex)) || (m_WriteLock.HasValue && m_Objects[m_WriteLock.Value][0] == 2);
     internal int Count => m_Objects.Count;
   }
 
@@ -75,7 +91,7 @@ namespace SDKFFPROTOCOLLib
     {
       uint subIndex = request is ISDKFFFmsWriteSubIndexRequest sub ? sub.SubIndex : 0;
       if (Answered(request) && Accessible(request, request.Index, subIndex, true))
-        m_Device.SetLocal(request.Index, subIndex, (byte[])request.RequestDataByteArray);
+        m_Device.Write(request.Index, subIndex, (byte[])request.RequestDataByteArray);
     }
     /// <summary>
     /// Reads Index.SubIndex; the reply is null when the request failed.

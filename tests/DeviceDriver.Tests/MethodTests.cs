@@ -62,5 +62,18 @@ namespace DeviceDriver.Tests
       Assert.Equal("Method Aborted !!!", e.Message);
       Assert.Contains(d.Errors, error => error.EndsWith("Hardwarelock is active. Parameters can't be written."));
     }
+
+    [Fact]
+    public void AnAbortedMethodRestoresWhatItChanged()
+    {
+      Driver d = new Driver(connect: true);
+      d.Set("DTMObjects_0_LOCAL_SAVED_SW_LOCK", 77);
+      d.SetDevice("Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK", 5);
+      // A locked device refuses the unlock code, so the method aborts after saving the lock.
+      d.SetDevice("__resource_block_2_0_PARAM34_WRITE_LOCK", 2);
+      Assert.Throws<Exception>(() => d.Dtm.ExecuteMethod("attrIdx_DTMObjects_0_METHOD4_EnsureUnlockedDevice_cil_method_definition_attr", false));
+      Assert.Contains(d.Errors, error => error.Contains("Device locking can not be overriden."));
+      Assert.Equal("77", d.Get("DTMObjects_0_LOCAL_SAVED_SW_LOCK"));
+    }
   }
 }
