@@ -302,6 +302,8 @@ namespace DeviceDriver.DeviceInteraction
       }
       eAttributeIdx attr = CAttributeIdx.ParamIdx2ValueAttrIdx(param);
       InformObservers(attr, idx, tParamFlags.SendGetInformation);
+      // The answer comes later, as from the bus: an observer that waits for one callback at a
+      // time must have taken the first before the second arrives.
       Task.Run(async () =>
       {
         await Task.Delay(20);
