@@ -37,7 +37,7 @@ namespace DeviceDriver.AttributeComputation
     private readonly Dictionary<eAttributeIdx, tAttributeFlags>[] m_Flags = { new Dictionary<eAttributeIdx, tAttributeFlags>(), new Dictionary<eAttributeIdx, tAttributeFlags>() };
     private readonly Dictionary<(eAttributeIdx, eOnOfflineIdx), List<tObserverCallBack>> m_Observers = new Dictionary<(eAttributeIdx, eOnOfflineIdx), List<tObserverCallBack>>();
     private readonly DeviceDriverAccess.ISDKModule m_SDKModule;
-    private bool m_RunningRelations;
+    internal bool m_RunningRelations;
 
     /// <summary>
     /// The relation attributes, run at once whenever a parameter value changes.

@@ -323,16 +323,17 @@ namespace DeviceDriver.DeviceInteraction
     }
 
     /// <summary>
-    /// Stores the value. Online (and offline while a DD method sends) it is written to the device
-    /// first, through a WriteIndex request for a whole parameter or a WriteSubIndex request for a
-    /// record member; the parameter then has ParamCmdStatusWrite, or RetryExceeded when the device
+    /// Stores the value. Online (and offline while a DD method sends, but not when a relation sets
+    /// it: a relation's conversion changes its data set alone) it is written to the device first,
+    /// through a WriteIndex request for a whole parameter or a WriteSubIndex request for a record
+    /// member; the parameter then has ParamCmdStatusWrite, or RetryExceeded when the device
     /// refuses, and a refused value is not stored.
     /// </summary>
     public void SetValue(eParamIdx param, eOnOfflineIdx idx, object value, object sender)
     {
       IParamValue newValue = CreateValue(param, value);
       DevParameterDelFlags(param, tParamFlags.ParamCmdStatusWrite | tParamFlags.ReceivedCmdStatus_RetryExceeded);
-      if (IsDeviceParameter(param) && (idx == eOnOfflineIdx.online || m_MethodsRunning > 0))
+      if (IsDeviceParameter(param) && (idx == eOnOfflineIdx.online || (m_MethodsRunning > 0 && !m_RunningRelations)))
       {
         string error = WriteToDevice(param, newValue.GetValueBytes());
         if (error != null)

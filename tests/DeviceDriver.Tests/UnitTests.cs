@@ -31,6 +31,19 @@ namespace DeviceDriver.Tests
     }
 
     [Fact]
+    public void UnitChangeByAnOfflineMethodConvertsInTheOfflineSetAlone()
+    {
+      Driver d = new Driver(connect: true);
+      d.Set("Dp_Flow_Block_0_PARAM16_STD_FLOW_UNIT", 1349);
+      d.Set("Dp_Flow_Block_0_PARAM21_FLOW_MAX", 36);
+      d.Set("Dp_Flow_Block_0_PARAM14_FLOW_MEAS_TYPE", 1);
+      Assert.Equal("1347", d.Get("Dp_Flow_Block_0_PARAM16_STD_FLOW_UNIT"));
+      Assert.Equal(0.01, Value(d.Get("Dp_Flow_Block_0_PARAM21_FLOW_MAX")), 6);
+      Assert.Empty(d.Errors);
+      Assert.Equal("0", d.Get("Dp_Flow_Block_0_PARAM21_FLOW_MAX", online: true));
+    }
+
+    [Fact]
     public void OnlineUnitChangeRereadsTheDependentValues()
     {
       Driver d = new Driver(connect: true);
