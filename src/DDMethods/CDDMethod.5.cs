@@ -428,9 +428,18 @@ namespace DeviceDriver.DDMethods
             public void WaitGetReceivedData(out global::Types.IAttributeValueBase value, out global::Types.tAttributeFlags attrflags, out global::Types.tParamFlags paramflags,
                                             out int Attr, out eOnOfflineIdx Status)
             {
-                // Several callbacks arriving between two waits set the event only once, so later
-                // entries can stay queued until another callback signals again.
-                _ReceivedEvent.WaitOne();
+                // One signal can cover several queued callbacks, so queued entries are read
+                // without waiting.
+                bool empty = true;
+                while (empty)
+                {
+                    lock (_receivedCallbacks.SyncRoot)
+                    {
+                        empty = _receivedCallbacks.Count == 0;
+                    }
+                    if (empty)
+                        _ReceivedEvent.WaitOne();
+                }
 
                 lock (_receivedCallbacks.SyncRoot)
                 {
@@ -446,7 +455,20 @@ namespace DeviceDriver.DDMethods
             public bool WaitGetReceivedData(int timeOutMsec, out global::Types.IAttributeValueBase value, out global::Types.tAttributeFlags attrflags, out global::Types.tParamFlags paramflags,
                                             out int Attr, out eOnOfflineIdx Status)
             {
-                bool timeout = !_ReceivedEvent.WaitOne(timeOutMsec, false);
+                bool timeout;
+                lock (_receivedCallbacks.SyncRoot)
+                {
+                    timeout = _receivedCallbacks.Count == 0;
+                }
+                // One signal can cover several queued callbacks, so queued entries are read
+                // without waiting, and a signal left over from them is skipped.
+                while (timeout && _ReceivedEvent.WaitOne(timeOutMsec, false))
+                {
+                    lock (_receivedCallbacks.SyncRoot)
+                    {
+                        timeout = _receivedCallbacks.Count == 0;
+                    }
+                }
                 if (!timeout)
                 {
                     lock (_receivedCallbacks.SyncRoot)
