@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
-using System.Threading.Tasks;
 using DeviceDriver.AttributeComputation;
 using DeviceDriver.AttributeIdTable;
 using DeviceDriver.DDMethods;
@@ -302,24 +301,18 @@ namespace DeviceDriver.DeviceInteraction
       }
       eAttributeIdx attr = CAttributeIdx.ParamIdx2ValueAttrIdx(param);
       InformObservers(attr, idx, tParamFlags.SendGetInformation);
-      // The answer comes later, as from the bus: an observer that waits for one callback at a
-      // time must have taken the first before the second arrives.
-      Task.Run(async () =>
+      tParamFlags result = tParamFlags.StatusOk;
+      try
       {
-        await Task.Delay(20);
-        tParamFlags result = tParamFlags.StatusOk;
-        try
-        {
-          ReadFromDevice(param, idx);
-          ParameterChanged(idx);
-        }
-        catch (Exception e)
-        {
-          EmitError(e.Message);
-          result = tParamFlags.ReceivedCmdStatus_RetryExceeded;
-        }
-        InformObservers(attr, idx, result);
-      });
+        ReadFromDevice(param, idx);
+        ParameterChanged(idx);
+      }
+      catch (Exception e)
+      {
+        EmitError(e.Message);
+        result = tParamFlags.ReceivedCmdStatus_RetryExceeded;
+      }
+      InformObservers(attr, idx, result);
     }
 
     /// <summary>

@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using Xunit;
 
 namespace DeviceDriver.Tests
@@ -56,7 +57,10 @@ namespace DeviceDriver.Tests
     public void CheckHardwareLockAbortsWhenTheDeviceIsLocked()
     {
       Driver d = new Driver(connect: true);
+      Stopwatch watch = Stopwatch.StartNew();
       d.Dtm.ExecuteMethod("attrIdx___resource_block_2_0_METHOD2_CheckHardwareLock_cil_method_definition_attr", false);
+      // The device answers at once: read_value takes both callbacks without its ten-second wait.
+      Assert.True(watch.Elapsed < TimeSpan.FromSeconds(5));
       d.SetDevice("__resource_block_2_0_PARAM34_WRITE_LOCK", 2);
       Exception e = Assert.Throws<Exception>(() => d.Dtm.ExecuteMethod("attrIdx___resource_block_2_0_METHOD2_CheckHardwareLock_cil_method_definition_attr", false));
       Assert.Equal("Method Aborted !!!", e.Message);
