@@ -250,10 +250,10 @@ namespace DeviceDriver.AttributeComputation
 			ushort newUnitParam = 0;
 			// The _cond helper also writes the resolved unit into attr, so the stored unit is
 			// already updated by the time this comparison runs.
-			StartCompute_attrIdx___analog_input_block_0_UNIT1___unit_ai_xd_cil_unit_relation_attr_cond(me, attr, idx, false, ref oldUnitParam, ref newUnitParam);
-			// Nothing happens when the two units are equal or when newUnitParam is 0. In that case
+			StartCompute_attrIdx___analog_input_block_0_UNIT1___unit_ai_xd_cil_unit_relation_attr_cond(me, attr, idx, false, ref newUnitParam, ref oldUnitParam);
+			// Nothing happens when the two units are equal or when oldUnitParam is 0. In that case
 			// the values are neither converted nor discarded.
-			if (newUnitParam != oldUnitParam && newUnitParam != 0)
+			if (oldUnitParam != newUnitParam && oldUnitParam != 0)
 			{
 				if (idx == eOnOfflineIdx.offline)
 				{
@@ -266,27 +266,27 @@ namespace DeviceDriver.AttributeComputation
 						// independent of each other.
 						double paaValue =
 							Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_0_PARAM9_SIMULATE4_TRANSDUCER_VALUE__ParamValueAttr, idx)).GetValueAnyType());
-						double newValue = CUnitConversion.UnitConversion(oldUnitParam,
+						double newValue = CUnitConversion.UnitConversion(newUnitParam,
 							paaValue,
-							newUnitParam);
+							oldUnitParam);
 						me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_0_PARAM9_SIMULATE4_TRANSDUCER_VALUE, idx, newValue, null);
 						paaValue =
 							Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_0_PARAM9_SIMULATE2_SIMULATE_VALUE__ParamValueAttr, idx)).GetValueAnyType());
-						newValue = CUnitConversion.UnitConversion(oldUnitParam,
+						newValue = CUnitConversion.UnitConversion(newUnitParam,
 							paaValue,
-							newUnitParam);
+							oldUnitParam);
 						me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_0_PARAM9_SIMULATE2_SIMULATE_VALUE, idx, newValue, null);
 						paaValue =
 							Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_0_PARAM10_XD_SCALE1_EU_100__ParamValueAttr, idx)).GetValueAnyType());
-						newValue = CUnitConversion.UnitConversion(oldUnitParam,
+						newValue = CUnitConversion.UnitConversion(newUnitParam,
 							paaValue,
-							newUnitParam);
+							oldUnitParam);
 						me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_0_PARAM10_XD_SCALE1_EU_100, idx, newValue, null);
 						paaValue =
 							Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_0_PARAM10_XD_SCALE2_EU_0__ParamValueAttr, idx)).GetValueAnyType());
-						newValue = CUnitConversion.UnitConversion(oldUnitParam,
+						newValue = CUnitConversion.UnitConversion(newUnitParam,
 							paaValue,
-							newUnitParam);
+							oldUnitParam);
 						me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_0_PARAM10_XD_SCALE2_EU_0, idx, newValue, null);
 					}
 				}
