@@ -25,7 +25,7 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
        // limits are left untouched.
        if (oldUnit == newUnit || oldUnit == 0)
        {
-           // no update (tl02458 requirements: no unit conversion if oldUnit==newUnit or oldUnit==invalid)
+           // no update (no unit conversion if oldUnit==newUnit or oldUnit==invalid)
        }
        else
            if (idx == eOnOfflineIdx.Nvm)
