@@ -3,12 +3,11 @@ using DeviceDriver.Types;
 
 using DeviceDriver.DeviceInteraction;
 
-using IAtrComObsDirect = DeviceDriver.AttributeComputation.IAttributeComputationDirect_ForDDMethods;
 
 
 
 namespace DeviceDriver.AttributeComputation {
-    public partial class CAttributeComputation : IAtrComObsDirect {
+    public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods {
 
         #region AttributeComputation - Generated code
 

@@ -1,5 +1,4 @@
 using System;
-using Ifx = System.Int32;
 using Types;
 using DeviceDriver.Types;
 using DeviceDriver.AttributeComputation;
