@@ -932,8 +932,8 @@ namespace DeviceDriver.DDMethods
 
                 int wait_loop_count = 0;
 
-                // Polls the parameter flags every 100 ms; the loop ends only when a write status
-                // or a retry-exceeded flag appears.
+                // Polls the parameter flags every 100 ms; the loop ends when a write status or a
+                // retry-exceeded flag appears, or after ten seconds without either.
                 while (true)
                 {
                     tParamFlags paramflags0 = context.m_AttributeComputation.DeviceInteraction.DevParameterGetFlags(Param);
@@ -953,8 +953,14 @@ namespace DeviceDriver.DDMethods
                     Thread.Sleep(100);
 
                     wait_loop_count += 100;
+
+                    if (wait_loop_count >= 10000)
+                    {
+                        result = eBIRC.BLTIN_FAIL_COMM_ERROR;
+                        break;
+                    }
                 }
-                // The entry is dropped whether the write succeeded or hit retry exceeded, so a
+                // The entry is dropped whether the write succeeded, hit retry exceeded or timed out, so a
                 // later discard or abort does not restore the old bytes over what was sent.
                 RemoveFromBackup(context, id, member_id);
             }
