@@ -960,7 +960,7 @@ namespace DeviceDriver.DDMethods
                         break;
                     }
                 }
-                // The entry is dropped whether the write succeeded, hit retry exceeded or timed out, so a
+                // The entry is dropped whether the write succeeded or hit retry exceeded, so a
                 // later discard or abort does not restore the old bytes over what was sent.
                 RemoveFromBackup(context, id, member_id);
             }
